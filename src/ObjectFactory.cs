@@ -1,5 +1,4 @@
 using System;
-using IKVM.Runtime;
 using global::javax.xml.bind;
 using global::javax.xml.bind.annotation;
 using global::System.Runtime.CompilerServices;

@@ -1,0 +1,34 @@
+using System;
+using global::System.Runtime.Serialization;
+using IKVM.Attributes;
+
+namespace be.belvilio.ehealth.mycarenet.commons.protocol.v4
+{
+    /// <summary>
+    /// Commons v4 send request; the agreement v2 request messages extend it and differ only in
+    /// their root element name.
+    /// </summary>
+    [Serializable]
+    public class SendRequestType : java.lang.Object, ISerializable
+    {
+        public SendRequestType()
+        {
+        }
+
+        /// <summary>
+        /// Deserialization constructor; subclasses forward to it so the state that
+        /// GetObjectData wrote is read back.
+        /// </summary>
+        [HideFromJava]
+        protected SendRequestType(SerializationInfo info, StreamingContext context)
+        {
+        }
+
+        /// <summary>
+        /// Writes the state this class holds for .NET serialization; it holds none of its own.
+        /// </summary>
+        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+        }
+    }
+}

@@ -56,7 +56,7 @@ namespace be.belvilio.ehealth.mycarenet.agreement.protocol.v2
             // yields an element with no content.
             return new JAXBElement(
                 _AskAgreementRequest_QNAME,
-                ikvm.@internal.ClassLiteral<SendRequestType>.Value, (java.lang.Class) null, (object) value);
+                ikvm.@internal.ClassLiteral<SendRequestType>.Value, null, value);
         }
 
         [LineNumberTable(71)]
@@ -71,7 +71,7 @@ namespace be.belvilio.ehealth.mycarenet.agreement.protocol.v2
             // Same pattern as the request: global scope, declared type SendResponseType.
             return new JAXBElement(
                 _AskAgreementResponse_QNAME, 
-                ikvm.@internal.ClassLiteral<SendResponseType>.Value, (java.lang.Class) null, (object) value);
+                ikvm.@internal.ClassLiteral<SendResponseType>.Value, null, value);
         }
 
         [LineNumberTable(84)]
@@ -87,7 +87,7 @@ namespace be.belvilio.ehealth.mycarenet.agreement.protocol.v2
             // two.
             return new JAXBElement(
                 _ConsultAgreementRequest_QNAME, 
-                ikvm.@internal.ClassLiteral<SendRequestType>.Value, (java.lang.Class) null, (object) value);
+                ikvm.@internal.ClassLiteral<SendRequestType>.Value, null, value);
         }
 
         [LineNumberTable(97)]
@@ -102,7 +102,7 @@ namespace be.belvilio.ehealth.mycarenet.agreement.protocol.v2
             // Global element with declared type SendResponseType, named as the consult response.
             return new JAXBElement(
                 _ConsultAgreementResponse_QNAME, 
-                ikvm.@internal.ClassLiteral<SendResponseType>.Value, (java.lang.Class) null, (object) value);
+                ikvm.@internal.ClassLiteral<SendResponseType>.Value, null, value);
         }
 
         /// <summary>
